@@ -1,0 +1,125 @@
+using System.Collections.Generic;
+
+namespace war02.core {
+/**
+ * 設定情報
+ * @date 2011-05-18 23:13:02
+ */
+class Config {
+    //-------------------------------------------------------------------------
+    // メンバ変数
+    //-------------------------------------------------------------------------
+    // 本クラスのインスタンス
+    private static Config instance = null;
+    
+    // モーションリスト
+    private Dictionary<int, Motion> motionList;
+    
+    // アニメーショングループリスト
+    private Dictionary<int, AnimationGroup> animationGroupList;
+    
+    //-------------------------------------------------------------------------
+    // プライベートメソッド
+    //-------------------------------------------------------------------------
+    /**
+     * コンストラクタ
+     * @date 2011-05-18 23:18:24
+     */
+    private Config() {
+        // モーションリスト生成
+        this.motionList = new Dictionary<int, Motion>(); 
+        // Keys match the ids passed to Motion, and Dictionary.Add throws on a repeated key, so
+        // each id may appear only once. These ids and names differ from MotionCollection's table,
+        // where 2 is a walk and kick is 5 rather than 4.
+        this.motionList.Add(1, new Motion(1, "通常"));
+        this.motionList.Add(2, new Motion(2, "ダッシュ"));
+        this.motionList.Add(3, new Motion(3, "パンチ"));
+        this.motionList.Add(4, new Motion(4, "キック"));
+        this.motionList.Add(5, new Motion(5, "ジャンプ"));
+        
+        // アニメーショングループリスト生成
+        this.animationGroupList = new Dictionary<int, AnimationGroup>();
+        // Ids 1 to 6 are keyed here. initAnimationTree fetches ids 1 to 3 by number, so
+        // renumbering them changes which groups appear in the tree.
+        this.animationGroupList.Add(1, new AnimationGroup(1, "顔"));
+        this.animationGroupList.Add(2, new AnimationGroup(2, "胴体"));
+        this.animationGroupList.Add(3, new AnimationGroup(3, "武器"));
+        this.animationGroupList.Add(4, new AnimationGroup(4, "エフェクト"));
+        this.animationGroupList.Add(5, new AnimationGroup(5, "アイテム"));
+        this.animationGroupList.Add(6, new AnimationGroup(6, "その他"));
+    }
+    
+    /// <summary>
+    /// Lazy creation with no lock: two threads calling this first at the same time could each build
+    /// a Config. From the UI thread alone there is only ever one.
+    /// </summary>
+    public static Config getInstance() {
+        if (instance == null) {
+            instance = new Config();
+        }
+        
+        return instance;
+    }
+    
+    /**
+     * モーションを配列で返す
+     * @date 2011-05-18 23:10:09
+     */
+    public Motion[] getMotionArray() {
+        // Each call returns a new array, so callers may reorder or clear it without touching
+        // motionList. The Motion objects inside are shared, not copied.
+        Motion[] tmpArray = new Motion[this.motionList.Count];
+        Motion[] dest;
+        int cnt = 0;
+        
+        // The order follows Dictionary enumeration, which matches insertion order only while
+        // nothing is removed. The combo box shows motions in this order.
+        foreach (KeyValuePair<int, Motion> val in this.motionList) {
+            tmpArray.SetValue(val.Value, cnt);
+            cnt++;
+        }
+        
+        dest = tmpArray;
+        
+        return dest;
+    }
+    
+    /**
+     * アニメーショングループを配列で返す
+     * @date 2011-05-18 23:26:16
+     */
+    public AnimationGroup[] getAnimationGroups() {
+        AnimationGroup[] tmpArray = new AnimationGroup[this.animationGroupList.Count];
+        AnimationGroup[] dest;
+        int cnt = 0;
+        
+        foreach (KeyValuePair<int, AnimationGroup> val in this.animationGroupList) {
+            tmpArray.SetValue(val.Value, cnt);
+            cnt++;
+        }
+        
+        dest = tmpArray;
+        
+        return dest;
+    }
+    
+    /**
+     * IDを指定することでアニメーショングループを取得する
+     * @date 2011-05-18 23:22:02
+     */
+    public AnimationGroup getAnimationGroupById(int id) {
+        // Returns null for an unknown id, for example 7, rather than throwing. Callers must check
+        // for null.
+        AnimationGroup dest;
+        
+        dest = null;
+        
+        if (!this.animationGroupList.TryGetValue(id, out dest)) {
+            return null;
+        }
+        
+        return dest;
+    }
+}
+
+}
