@@ -77,6 +77,7 @@ namespace war02.animEditor
             this.menuItemEnd.Name = "menuItemEnd";
             this.menuItemEnd.Size = new System.Drawing.Size(145, 22);
             this.menuItemEnd.Text = "終了";
+            this.menuItemEnd.Click += new System.EventHandler(this.menuItemEnd_Click);
             // 
             // panel1
             // 

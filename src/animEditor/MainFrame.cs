@@ -41,6 +41,13 @@ namespace war02.animEditor
             prj = Project.getInstance();
             prj.init();
         }
+        
+        /**
+         * 終了
+         */
+        private void menuItemEnd_Click(object sender, EventArgs e) {
+            this.Close();
+        }
         /**
          * アニメーションツリー初期化
          * @date 2011-05-18 23:31:33

@@ -46,5 +46,16 @@ namespace war02.Tests
                     (AnimationGroup[])typeof(Project).GetField("animationGroups", flags).GetValue(prj));
             }
         }
+
+        [Fact]
+        public void endClosesWindow()
+        {
+            using (MainFrame frame = new MainFrame()) {
+                frame.Show();
+                fileMenuItem(frame, "menuItemEnd").PerformClick();
+
+                Assert.True(frame.IsDisposed);
+            }
+        }
     }
 }
