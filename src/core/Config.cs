@@ -29,13 +29,13 @@ class Config {
         // モーションリスト生成
         this.motionList = new Dictionary<int, Motion>(); 
         // Keys match the ids passed to Motion, and Dictionary.Add throws on a repeated key, so
-        // each id may appear only once. These ids and names differ from MotionCollection's table,
-        // where 2 is a walk and kick is 5 rather than 4.
+        // each id may appear only once. These ids follow MotionID, as MotionCollection's table
+        // does, so the game finds the same motion; the editor has no walk (2).
         this.motionList.Add(1, new Motion(1, "通常"));
-        this.motionList.Add(2, new Motion(2, "ダッシュ"));
-        this.motionList.Add(3, new Motion(3, "パンチ"));
-        this.motionList.Add(4, new Motion(4, "キック"));
-        this.motionList.Add(5, new Motion(5, "ジャンプ"));
+        this.motionList.Add(3, new Motion(3, "ダッシュ"));
+        this.motionList.Add(4, new Motion(4, "パンチ"));
+        this.motionList.Add(5, new Motion(5, "キック"));
+        this.motionList.Add(7, new Motion(7, "ジャンプ"));
         
         // アニメーショングループリスト生成
         this.animationGroupList = new Dictionary<int, AnimationGroup>();

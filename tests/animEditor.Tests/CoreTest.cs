@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using war02.core;
 using Xunit;
 
@@ -16,6 +17,17 @@ namespace war02.Tests
             Assert.Null(motions.getMotion(MotionID.Damage));
             Assert.Equal(new[] { "通常", "歩く", "ダッシュ", "パンチ", "キック", "ジャンプ" },
                 motions.getMotionArray().Select(m => m.ToString()));
+        }
+
+        [Fact]
+        public void configMotionIdsNameTheSameGameMotions()
+        {
+            FieldInfo id = typeof(Motion).GetField("id", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            foreach (Motion motion in Config.getInstance().getMotionArray()) {
+                Motion game = MotionCollection.getInstance().getMotion((int)id.GetValue(motion));
+                Assert.Equal(motion.ToString(), game?.ToString());
+            }
         }
 
         [Fact]
