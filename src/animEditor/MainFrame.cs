@@ -30,7 +30,7 @@ namespace war02.animEditor
             conf = Config.getInstance();
             // The combo box shows each item through ToString, so its text depends on how Motion
             // formats itself.
-            this.comboMotion.Items.AddRange((object[])conf.getMotionArray()); 
+            this.comboMotion.Items.AddRange(conf.getMotionArray()); 
             
             // アニメーションツリー初期化
             initAnimationTree();

@@ -69,7 +69,6 @@ class Config {
         // Each call returns a new array, so callers may reorder or clear it without touching
         // motionList. The Motion objects inside are shared, not copied.
         Motion[] tmpArray = new Motion[this.motionList.Count];
-        Motion[] dest;
         int cnt = 0;
         
         // The order follows Dictionary enumeration, which matches insertion order only while
@@ -79,9 +78,7 @@ class Config {
             cnt++;
         }
         
-        dest = tmpArray;
-        
-        return dest;
+        return tmpArray;
     }
     
     /**
@@ -90,7 +87,6 @@ class Config {
      */
     public AnimationGroup[] getAnimationGroups() {
         AnimationGroup[] tmpArray = new AnimationGroup[this.animationGroupList.Count];
-        AnimationGroup[] dest;
         int cnt = 0;
         
         foreach (KeyValuePair<int, AnimationGroup> val in this.animationGroupList) {
@@ -98,9 +94,7 @@ class Config {
             cnt++;
         }
         
-        dest = tmpArray;
-        
-        return dest;
+        return tmpArray;
     }
     
     /**

@@ -85,7 +85,6 @@ class MotionCollection {
      */
     public Motion[] getMotionArray() {
         Motion[] tmpArray = new Motion[this.motionList.Count];
-        Motion[] dest;
         
         int cnt = 0;
         
@@ -96,9 +95,7 @@ class MotionCollection {
             cnt++;
         }
         
-        dest = tmpArray;
-        
-        return dest;
+        return tmpArray;
     }
 }
 
