@@ -31,11 +31,11 @@ class Config {
         // Keys match the ids passed to Motion, and Dictionary.Add throws on a repeated key, so
         // each id may appear only once. These ids follow MotionID, as MotionCollection's table
         // does, so the game finds the same motion; the editor has no walk (2).
-        this.motionList.Add(1, new Motion(1, "通常"));
-        this.motionList.Add(3, new Motion(3, "ダッシュ"));
-        this.motionList.Add(4, new Motion(4, "パンチ"));
-        this.motionList.Add(5, new Motion(5, "キック"));
-        this.motionList.Add(7, new Motion(7, "ジャンプ"));
+        this.motionList.Add(MotionID.Normal, new Motion(MotionID.Normal, "通常"));
+        this.motionList.Add(MotionID.Dash, new Motion(MotionID.Dash, "ダッシュ"));
+        this.motionList.Add(MotionID.Punch, new Motion(MotionID.Punch, "パンチ"));
+        this.motionList.Add(MotionID.Kick, new Motion(MotionID.Kick, "キック"));
+        this.motionList.Add(MotionID.Jump, new Motion(MotionID.Jump, "ジャンプ"));
         
         // アニメーショングループリスト生成
         this.animationGroupList = new Dictionary<int, AnimationGroup>();

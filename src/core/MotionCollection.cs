@@ -32,12 +32,12 @@ class MotionCollection {
         // モーションリスト生成
         this.motionList = new Dictionary<int, Motion>(); 
         // Keys should match MotionID values. 6 is skipped, so lookups for Damage return null.
-        this.motionList.Add(1, new Motion(1, "通常"));
-        this.motionList.Add(2, new Motion(2, "歩く"));
-        this.motionList.Add(3, new Motion(3, "ダッシュ"));
-        this.motionList.Add(4, new Motion(4, "パンチ"));
-        this.motionList.Add(5, new Motion(5, "キック"));
-        this.motionList.Add(7, new Motion(7, "ジャンプ"));
+        this.motionList.Add(MotionID.Normal, new Motion(MotionID.Normal, "通常"));
+        this.motionList.Add(MotionID.Walk, new Motion(MotionID.Walk, "歩く"));
+        this.motionList.Add(MotionID.Dash, new Motion(MotionID.Dash, "ダッシュ"));
+        this.motionList.Add(MotionID.Punch, new Motion(MotionID.Punch, "パンチ"));
+        this.motionList.Add(MotionID.Kick, new Motion(MotionID.Kick, "キック"));
+        this.motionList.Add(MotionID.Jump, new Motion(MotionID.Jump, "ジャンプ"));
     }
     
     /**
